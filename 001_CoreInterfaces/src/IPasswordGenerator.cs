@@ -1,0 +1,26 @@
+using System;
+namespace Core.Interfaces
+{
+    /// <summary>
+    /// Marked obsolete with no message, so callers compile with a warning rather than an error.
+    /// </summary>
+    [Obsolete]
+    public interface IPasswordGenerator
+    {
+        void GeneratePassword(uint length, bool allowSymbols, bool forceNumbers, bool forceUpper, bool forceLower, out char[] password);
+        void GeneratePassword(char[] dictionary, uint length, bool forceNumbers, bool forceUpper, bool forceLower, out char[] password);
+        void GeneratePasswords(uint count, uint length, bool allowSymbols, bool forceNumbers, bool forceUpper, bool forceLower, out char[][] passwords);
+        /// <summary>
+        /// Overload taking a caller-supplied character set instead of the symbols flag.
+        /// </summary>
+        void GeneratePasswords(uint count, char[] dictionary, uint length, bool forceNumbers, bool forceUpper, bool forceLower, out char[][] passwords);
+        void CancelGeneration();
+
+        /// <summary>
+        /// Minimum counts take effect only when the matching force flag is set.
+        /// </summary>
+        UInt32 MinimumNumbersCount { get; set; }
+        UInt32 MinimumUpperCaseLettersCount { get; set; }
+        UInt32 MinimumLowerCaseLettersCount { get; set; }
+    }
+}
