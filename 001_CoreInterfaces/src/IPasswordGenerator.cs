@@ -7,8 +7,8 @@ namespace Core.Interfaces
     [Obsolete]
     public interface IPasswordGenerator
     {
-        void GeneratePassword(uint length, bool allowSymbols, bool forceNumbers, bool forceUpper, bool forceLower, out char[] password);
-        void GeneratePassword(char[] dictionary, uint length, bool forceNumbers, bool forceUpper, bool forceLower, out char[] password);
+        void GeneratePassword(int length, bool allowSymbols, bool forceNumbers, bool forceUpper, bool forceLower, out char[] password);
+        void GeneratePassword(char[] dictionary, int length, bool forceNumbers, bool forceUpper, bool forceLower, out char[] password);
         void GeneratePasswords(uint count, uint length, bool allowSymbols, bool forceNumbers, bool forceUpper, bool forceLower, out char[][] passwords);
         /// <summary>
         /// Overload taking a caller-supplied character set instead of the symbols flag.
@@ -19,8 +19,8 @@ namespace Core.Interfaces
         /// <summary>
         /// Minimum counts take effect only when the matching force flag is set.
         /// </summary>
-        UInt32 MinimumNumbersCount { get; set; }
-        UInt32 MinimumUpperCaseLettersCount { get; set; }
-        UInt32 MinimumLowerCaseLettersCount { get; set; }
+        Int32 MinimumNumbersCount { get; set; }
+        Int32 MinimumUpperCaseLettersCount { get; set; }
+        Int32 MinimumLowerCaseLettersCount { get; set; }
     }
 }
