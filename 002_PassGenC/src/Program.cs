@@ -100,11 +100,12 @@ namespace PassGenC
                 //Try to load the specified dictionnay, print the error if fail
                 try
                 {
-					StreamReader sr = File.OpenText(dictionnayPath);
+					char[] cacheDictionnary;
 					// Only the first line of the file is used as the character set. An empty file
 					// makes ReadLine return null, and the resulting exception is printed by the
 					// catch below.
-					char[] cacheDictionnary = sr.ReadLine().ToCharArray();
+					using (StreamReader sr = File.OpenText(dictionnayPath))
+						cacheDictionnary = sr.ReadLine().ToCharArray();
 
                     for (int i = 0; i < loopcount; i++)
                     {

@@ -54,9 +54,10 @@ namespace PassGen
                 {
                     try
                     {
-                        StreamReader sr = File.OpenText(ofd.FileName);
+                        string dic;
                         // Only the first line of the file is used as the character set.
-                        string dic = sr.ReadLine();
+                        using (StreamReader sr = File.OpenText(ofd.FileName))
+                            dic = sr.ReadLine();
 
                         // If the first line is empty, the text box and the symbols option keep
                         // their previous state.
