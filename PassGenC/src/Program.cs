@@ -119,8 +119,7 @@ namespace PassGenC
                 {
 					// Any failure prints only its message, and output stops at the password where
 					// it happened.
-					password = ex.Message.ToCharArray();
-					Console.Out.WriteLine(password);
+					Console.Out.WriteLine(ex.Message);
 					Console.Out.Flush();
                 }
             }
