@@ -123,7 +123,6 @@ namespace PassGen
                 {
                     try
                     {
-                        password = new char[mdpLenght];
                         _passGen.GeneratePassword(dic, mdpLenght, forcenumbers, forceupper, forcelower, out password);
                         AddPasswordToList(password);
                     }
@@ -142,7 +141,6 @@ namespace PassGen
                 {
                     try
                     {
-                        password = new char[mdpLenght];
                         _passGen.GeneratePassword(mdpLenght, allowsym, forcenumbers, forceupper, forcelower, out password);
                         AddPasswordToList(password);
                     }
